@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_Program_Air), @"mvc.1.0.view", @"/Views/Program/Air.cshtml")]
 #pragma warning disable 1591
 
 namespace AspNetCoreGeneratedDocument
@@ -20,14 +21,12 @@ namespace AspNetCoreGeneratedDocument
     using Microsoft.AspNetCore.Mvc.TagHelpers;
 #nullable restore
 #line (1,2)-(1,27) "C:\Users\developer\SKRIPSI\RENMEVIO-NET\Views\Program\Air.cshtml"
-using brivatia.App.Models;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line (2,2)-(2,26) "C:\Users\developer\SKRIPSI\RENMEVIO-NET\Views\Program\Air.cshtml"
-using brivatia.App.Data;
 
 #line default
 #line hidden

@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_Layanan_Amdal), @"mvc.1.0.view", @"/Views/Layanan/Amdal.cshtml")]
 #pragma warning disable 1591
 
 namespace AspNetCoreGeneratedDocument
@@ -10,14 +11,12 @@ namespace AspNetCoreGeneratedDocument
     using Microsoft.AspNetCore.Mvc.ViewFeatures;
 #nullable restore
 #line 1 "renmevio_product/Views/_ViewImports.cshtml"
-using renmevio_product;
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
 #line 2 "renmevio_product/Views/_ViewImports.cshtml"
-using renmevio_product.Models;
 
 #line default
 #line hidden

@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_Program_Anggaran), @"mvc.1.0.view", @"/Views/Program/Anggaran.cshtml")]
 #pragma warning disable 1591
 
 namespace AspNetCoreGeneratedDocument
@@ -17,7 +18,6 @@ namespace AspNetCoreGeneratedDocument
     using global::Microsoft.AspNetCore.Mvc;
     using global::Microsoft.AspNetCore.Mvc.Localization;
     using global::Microsoft.AspNetCore.Localization;
-    using global::InfiniLore.Lucide;
 
     #line default
     #line hidden

@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_Profil_Bidang), @"mvc.1.0.view", @"/Views/Profil/Bidang.cshtml")]
 #pragma warning disable 1591
 
 namespace AspNetCoreGeneratedDocument

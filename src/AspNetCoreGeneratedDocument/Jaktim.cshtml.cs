@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_Profil_Sudin_Jaktim), @"mvc.1.0.view", @"/Views/Profil/Sudin/Jaktim.cshtml")]
 namespace AspNetCoreGeneratedDocument
 {
     using System;

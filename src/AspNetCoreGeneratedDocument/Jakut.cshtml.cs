@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_Profil_Sudin_Jakut), @"mvc.1.0.view", @"/Views/Profil/Sudin/Jakut.cshtml")]
 namespace AspNetCoreGeneratedDocument
 {
     using System;

@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_Publikasi_KeanekaragamanHayati), @"mvc.1.0.view", @"/Views/Publikasi/KeanekaragamanHayati.cshtml")]
 #pragma warning disable 1591
 
 namespace AspNetCoreGeneratedDocument

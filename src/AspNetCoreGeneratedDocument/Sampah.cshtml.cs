@@ -3,6 +3,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Razor.Hosting;
 
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_Program_Sampah), @"mvc.1.0.view", @"/Views/Program/Sampah.cshtml")]
 namespace AspNetCoreGeneratedDocument
 {
     /// <summary>

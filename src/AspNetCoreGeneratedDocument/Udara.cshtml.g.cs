@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_Program_Udara), @"mvc.1.0.view", @"/Views/Program/Udara.cshtml")]
 #pragma warning disable 1591
 
 namespace AspNetCoreGeneratedDocument

@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_Components_Home__Mitra), @"mvc.1.0.view", @"/Views/Components/Home/_Mitra.cshtml")]
 #pragma warning disable 1591
 
 namespace AspNetCoreGeneratedDocument

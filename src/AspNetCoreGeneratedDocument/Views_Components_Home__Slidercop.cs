@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_Components_Home__Slidercop), @"mvc.1.0.view", @"/Views/Components/Home/_Slidercop.cshtml")]
 #pragma warning disable 1591
 
 namespace AspNetCoreGeneratedDocument

@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_Layanan_Ppid), @"mvc.1.0.view", @"/Views/Layanan/Ppid.cshtml")]
 #pragma warning disable 1591
 
 namespace AspNetCoreGeneratedDocument
@@ -11,7 +12,6 @@ namespace AspNetCoreGeneratedDocument
     using Microsoft.AspNetCore.Components.Routing;
     using Microsoft.AspNetCore.Components.Web;
     using Microsoft.AspNetCore.Components.Web.Virtualization;
-    using Microsoft.AspNetCore.Components.WebAssembly.Http;
     using Microsoft.AspNetCore.Diagnostics;
     using Microsoft.AspNetCore.Hosting;
     using Microsoft.AspNetCore.Http;
@@ -20,20 +20,17 @@ namespace AspNetCoreGeneratedDocument
     using Microsoft.AspNetCore.Localization;
     using Microsoft.AspNetCore.Mvc;
 #nullable restore
-using BRIVATIA
 
 #line default
 #line hidden
 
 #nullable disable
-    ;
     using Microsoft.AspNetCore.Mvc.Rendering;
     using Microsoft.AspNetCore.Razor.TagHelpers;
     using Microsoft.AspNetCore.Routing;
     using Microsoft.Extensions.Configuration;
     using Microsoft.Extensions.DependencyInjection;
     using Microsoft.Extensions.Options;
-    using InfiniLore.Lucide.AspNetCore;
     #line default
     #line hidden
     using global::System;

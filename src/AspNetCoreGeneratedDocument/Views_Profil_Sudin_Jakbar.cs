@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_Profil_Sudin_Jakbar), @"mvc.1.0.view", @"/Views/Profil/Sudin/Jakbar.cshtml")]
 #pragma warning disable 1591
 
 namespace AspNetCoreGeneratedDocument
@@ -18,11 +19,9 @@ using brivatia.Models
     #line hidden
     ;
     #line (2,2)-(2,36) "/Users/eldetra/Projects/renmevio-net/Views/_ViewImports.cshtml"
-using brivatia.ViewComponents
 
     #line default
     #line hidden
-    ;
 
     #line default
     #line hidden

@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_Program_Pengawasan), @"mvc.1.0.view", @"/Views/Program/Pengawasan.cshtml")]
 #pragma warning disable 1591
 
 namespace AspNetCoreGeneratedDocument
@@ -21,12 +22,10 @@ namespace AspNetCoreGeneratedDocument
     #line default
     #line hidden
     #line 3 "/Volumes/Development/RENMEVIO/renmevio-net/Views/_ViewImports.cshtml"
-    using InfiniLore.Lucide;
 
     #line default
     #line hidden
     #line 4 "/Volumes/Development/RENMEVIO/renmevio-net/Views/_ViewImports.cshtml"
-    using InfiniLore.Lucide.Extensions;
 
     #line default
     #line hidden

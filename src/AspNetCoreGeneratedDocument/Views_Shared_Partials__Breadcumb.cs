@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_Shared_Partials__Breadcumb), @"mvc.1.0.view", @"/Views/Shared/Partials/_Breadcumb.cshtml")]
 #pragma warning disable 1591
 
 namespace AspNetCoreGeneratedDocument

@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_Shared_Partials__MegaMenu), @"mvc.1.0.view", @"/Views/Shared/Partials/_MegaMenu.cshtml")]
 #pragma warning disable 1591
 
 namespace AspNetCoreGeneratedDocument
@@ -12,7 +13,6 @@ namespace AspNetCoreGeneratedDocument
     using global::Microsoft.AspNetCore.Mvc.ViewFeatures;
 #nullable restore
 #line 1 "Views/Shared/Partials/_MegaMenu.cshtml"
-using brivatia.ViewModels;
 
 #line default
 #line hidden

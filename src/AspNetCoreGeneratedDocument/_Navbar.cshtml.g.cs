@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_Shared_Partials__Navbar), @"mvc.1.0.view", @"/Views/Shared/Partials/_Navbar.cshtml")]
 #pragma warning disable 1591
 
 namespace AspNetCoreGeneratedDocument
@@ -11,7 +12,6 @@ namespace AspNetCoreGeneratedDocument
     using Microsoft.AspNetCore.Mvc.ViewFeatures;
 #nullable restore
 #line (1,2)-(1,28) "D:\ASPNETCore\renmevio-net\Views\Shared\Partials\_Navbar.cshtml"
-using InfiniLore.Lucide.TagHelpers;
 
 #line default
 #line hidden

@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_Shared_Partials__Scripts), @"mvc.1.0.view", @"/Views/Shared/Partials/_Scripts.cshtml")]
 #pragma warning disable 1591
 
 namespace AspNetCoreGeneratedDocument
@@ -10,7 +11,6 @@ namespace AspNetCoreGeneratedDocument
     using Microsoft.AspNetCore.Mvc.ViewFeatures;
 #nullable restore
 #line 1 "D:\ASPNETCore\renmevio-net\Views\Shared\Partials\_Scripts.cshtml"
-using InfiniLore.Lucide.TagHelpers;
 
 #line default
 #line hidden

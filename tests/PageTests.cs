@@ -1,0 +1,90 @@
+using Microsoft.AspNetCore.Mvc.Testing;
+
+namespace renmevio_net.Tests;
+
+public class PageTests : IClassFixture<WebApplicationFactory<Program>>
+{
+    private readonly WebApplicationFactory<Program> _factory;
+
+    public PageTests(WebApplicationFactory<Program> factory)
+    {
+        _factory = factory;
+    }
+
+    private async Task<string> GetPageAsync(string path, WebApplicationFactory<Program>? factory = null)
+    {
+        var response = await (factory ?? _factory).CreateClient().GetAsync(path);
+        Assert.Equal(200, (int)response.StatusCode);
+        return await response.Content.ReadAsStringAsync();
+    }
+
+    [Theory]
+    [InlineData("/program/udara", "Program Udara - Dinas Lingkungan Hidup DKI Jakarta")]
+    [InlineData("/program/air", "Program Air - Dinas Lingkungan Hidup DKI Jakarta")]
+    [InlineData("/program/sampah", "Program Sampah - Dinas Lingkungan Hidup DKI Jakarta")]
+    [InlineData("/program/anggaran", "Program Anggaran - Dinas Lingkungan Hidup DKI Jakarta")]
+    [InlineData("/program/lkip", "Laporan Kinerja Instansi Pemerintahan - Dinas Lingkungan Hidup DKI Jakarta")]
+    [InlineData("/program/pengawasan", "Program Pengawasan - Badan Kota Teladan")]
+    [InlineData("/program/rencana-strategis", "Rencana Strategis - Dinas Lingkungan Hidup DKI Jakarta")]
+    [InlineData("/profil/organisasi", "Struktur Organisasi - Badan Alam Lestari Kota Contoh")]
+    [InlineData("/profil/bidang", "Bidang, UPT dan Suku Dinas - Dinas Lingkungan Hidup DKI Jakarta")]
+    [InlineData("/profil/suku-dinas/jakarta-pusat", "Suku Dinas Jakarta Pusat - Dinas Lingkungan Hidup DKI Jakarta")]
+    [InlineData("/profil/suku-dinas/jakarta-utara", "Suku Dinas Jakarta Utara - Badan Ekologi Kota Contoh")]
+    [InlineData("/profil/suku-dinas/jakarta-barat", "Suku Dinas Jakarta Barat - Badan Alam Lestari Kota Contoh")]
+    [InlineData("/profil/suku-dinas/jakarta-selatan", "Suku Dinas Jakarta Selatan - Dinas Lingkungan Hidup DKI Jakarta")]
+    [InlineData("/profil/suku-dinas/jakarta-timur", "Suku Dinas Jakarta Timur - Badan Ekologi Kota Contoh")]
+    [InlineData("/profil/tupoksi", "Tupoksi Bidang, Suku Dinas dan UPT - Dinas Lingkungan Hidup DKI Jakarta")]
+    [InlineData("/layanan/amdal", "Amdal - Dinas Lingkungan Hidup DKI Jakarta")]
+    [InlineData("/layanan/ppid", "PPID - Dinas Lingkungan Hidup DKI Jakarta")]
+    [InlineData("/publikasi/kehati", "Keanekaragaman Hayati - Badan Hijau Kota Contoh")]
+    public async Task Page_renders_through_the_layout_with_its_own_title(string path, string title)
+    {
+        var html = await GetPageAsync(path);
+
+        Assert.Contains($"<title>{title}</title>", html);
+        Assert.DoesNotContain("<partial", html);
+        Assert.DoesNotContain("<register-block", html);
+    }
+
+    [Fact]
+    public async Task Registered_block_comes_out_once_after_the_body()
+    {
+        var html = await GetPageAsync("/program/air");
+
+        var block = html.IndexOf("function toggleAccordion", StringComparison.Ordinal);
+        Assert.True(block > html.IndexOf("window.assetBaseUrl", StringComparison.Ordinal));
+        Assert.Equal(block, html.LastIndexOf("function toggleAccordion", StringComparison.Ordinal));
+    }
+
+    [Fact]
+    public async Task Kehati_page_carries_the_configured_mapbox_token()
+    {
+        var factory = _factory.WithWebHostBuilder(b => b.UseSetting("MapboxSettings:AccessToken", "pk.test-token"));
+
+        var html = await GetPageAsync("/publikasi/kehati", factory);
+
+        Assert.Contains("mapboxgl.accessToken = 'pk.test-token';", html);
+    }
+
+    [Fact]
+    public async Task Navbar_menus_link_to_profil_publikasi_and_layanan_pages()
+    {
+        var html = await GetPageAsync("/profil/tupoksi");
+
+        string[] links =
+        [
+            "/profil/organisasi", "/profil/bidang", "/profil/tupoksi", "/profil/suku-dinas/jakarta-pusat",
+            "/profil/suku-dinas/jakarta-utara", "/profil/suku-dinas/jakarta-barat",
+            "/profil/suku-dinas/jakarta-selatan", "/profil/suku-dinas/jakarta-timur",
+            "/publikasi/dikplhd", "/publikasi/peraturan", "/publikasi/laporan-kualitas-air",
+            "/publikasi/laporan-keuangan", "/publikasi/kajian", "/publikasi/kehati", "/publikasi/gas-rumah-kaca",
+            "/publikasi/klhs", "/publikasi/monitoring-emisi", "/publikasi/laporan-kualitas-udara", "/publikasi/iklh",
+            "/layanan/amdal", "/layanan/lab", "/layanan/bus-toilet", "/layanan/bulky-waste", "/layanan/ppid",
+            "/layanan/whistleblowing",
+        ];
+        foreach (var link in links)
+        {
+            Assert.Contains($"href=\"{link}\"", html);
+        }
+    }
+}
