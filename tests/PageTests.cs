@@ -1,3 +1,4 @@
+using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc.Testing;
 
 namespace renmevio_net.Tests;
@@ -86,5 +87,30 @@ public class PageTests : IClassFixture<WebApplicationFactory<Program>>
         {
             Assert.Contains($"href=\"{link}\"", html);
         }
+    }
+
+    [Fact]
+    public async Task Home_page_renders_its_four_parts_and_the_navbar_links_home_to_root()
+    {
+        var html = await GetPageAsync("/");
+
+        Assert.Contains("id=\"typing-text\"", html);
+        Assert.Contains("Layanan Digital", html);
+        Assert.Contains("Video Lainnya", html);
+        Assert.Contains("MITRA KAMI", html);
+        Assert.Contains("href=\"/\"", html);
+    }
+
+    [Fact]
+    public async Task Unhandled_error_outside_development_answers_with_the_error_page_and_request_id()
+    {
+        var client = _factory.WithWebHostBuilder(b => b.UseEnvironment("Production")).CreateClient();
+
+        var response = await client.GetAsync("/layanan");
+        var html = await response.Content.ReadAsStringAsync();
+
+        Assert.Equal(500, (int)response.StatusCode);
+        Assert.Contains("An error occurred while processing your request.", html);
+        Assert.Matches("<strong>Request ID:</strong> <code>[^<]+</code>", html);
     }
 }
