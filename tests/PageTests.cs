@@ -38,6 +38,24 @@ public class PageTests : IClassFixture<WebApplicationFactory<Program>>
     [InlineData("/layanan/amdal", "Amdal - Dinas Lingkungan Hidup DKI Jakarta")]
     [InlineData("/layanan/ppid", "PPID - Dinas Lingkungan Hidup DKI Jakarta")]
     [InlineData("/publikasi/kehati", "Keanekaragaman Hayati - Badan Hijau Kota Contoh")]
+    // The views written for the routes that had none.
+    [InlineData("/layanan/ewaste", "Penjemputan e-Waste - Dinas Lingkungan Hidup DKI Jakarta")]
+    [InlineData("/layanan/lab", "Uji Sampel Laboratorium - Dinas Lingkungan Hidup DKI Jakarta")]
+    [InlineData("/layanan/bulky-waste", "Bulky Waste - Dinas Lingkungan Hidup DKI Jakarta")]
+    [InlineData("/layanan/bus-toilet", "Bus Toilet - Dinas Lingkungan Hidup DKI Jakarta")]
+    [InlineData("/layanan/bps-rw", "BPS-RW - Dinas Lingkungan Hidup DKI Jakarta")]
+    [InlineData("/layanan/whistleblowing", "Whistleblowing System - Dinas Lingkungan Hidup DKI Jakarta")]
+    [InlineData("/publikasi/dikplhd", "DIKPLHD - Dinas Lingkungan Hidup DKI Jakarta")]
+    [InlineData("/publikasi/peraturan", "Peraturan - Dinas Lingkungan Hidup DKI Jakarta")]
+    [InlineData("/publikasi/laporan-kualitas-air", "Laporan Kualitas Air - Dinas Lingkungan Hidup DKI Jakarta")]
+    [InlineData("/publikasi/laporan-keuangan", "Laporan Keuangan - Dinas Lingkungan Hidup DKI Jakarta")]
+    [InlineData("/publikasi/kajian", "Kajian - Dinas Lingkungan Hidup DKI Jakarta")]
+    [InlineData("/publikasi/gas-rumah-kaca", "Gas Rumah Kaca - Dinas Lingkungan Hidup DKI Jakarta")]
+    [InlineData("/publikasi/klhs", "KLHS - Dinas Lingkungan Hidup DKI Jakarta")]
+    [InlineData("/publikasi/monitoring-emisi", "Monitoring Emisi - Dinas Lingkungan Hidup DKI Jakarta")]
+    [InlineData("/publikasi/laporan-kualitas-udara", "Laporan Kualitas Udara - Dinas Lingkungan Hidup DKI Jakarta")]
+    [InlineData("/publikasi/iklh", "IKLH - Dinas Lingkungan Hidup DKI Jakarta")]
+    [InlineData("/program/perjanjian-kinerja", "Perjanjian Kinerja - Dinas Lingkungan Hidup DKI Jakarta")]
     public async Task Page_renders_through_the_layout_with_its_own_title(string path, string title)
     {
         var html = await GetPageAsync(path);
