@@ -1,6 +1,8 @@
 var builder = WebApplication.CreateBuilder(args);
 
 builder.Services.AddControllersWithViews();
+// VisitorController takes a plain HttpClient: the analytics webhook's base address comes from settings.
+builder.Services.AddHttpClient(string.Empty, client => client.BaseAddress = new Uri(builder.Configuration["Analytics:BaseUrl"]!));
 
 var app = builder.Build();
 

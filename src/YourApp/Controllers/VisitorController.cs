@@ -19,7 +19,7 @@ namespace YourApp.Controllers
         /// The query string selects which site the hook reports on; changing it changes every
         /// figure these endpoints return.
         /// </summary>
-        private static readonly string API_URL = "http://203.0.113.61:5678/webhook/analitycs-web?site=portal.example";
+        private static readonly string API_URL = "webhook/analitycs-web?site=portal.example";
 
         /// <summary>
         /// The HttpClient comes from dependency injection, so its timeout and lifetime are set at
