@@ -119,12 +119,23 @@ public class PageTests : IClassFixture<WebApplicationFactory<Program>>
         Assert.Contains("href=\"/\"", html);
     }
 
+    [Theory]
+    [InlineData("/layanan")]
+    [InlineData("/program")]
+    [InlineData("/profil")]
+    public async Task Bare_controller_prefix_is_no_page(string path)
+    {
+        var response = await _factory.CreateClient().GetAsync(path);
+
+        Assert.Equal(404, (int)response.StatusCode);
+    }
+
     [Fact]
     public async Task Unhandled_error_outside_development_answers_with_the_error_page_and_request_id()
     {
-        var client = _factory.WithWebHostBuilder(b => b.UseEnvironment("Production")).CreateClient();
+        var client = _factory.WithWebHostBuilder(b => b.UseEnvironment("Production").UseSetting("Analytics:BaseUrl", "not-a-url")).CreateClient();
 
-        var response = await client.GetAsync("/layanan");
+        var response = await client.GetAsync("/api/visitor/visitor-stats");
         var html = await response.Content.ReadAsStringAsync();
 
         Assert.Equal(500, (int)response.StatusCode);

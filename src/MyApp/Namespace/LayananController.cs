@@ -4,8 +4,8 @@ using Microsoft.AspNetCore.Mvc;
 namespace MyApp.Namespace
 {
     /// <summary>
-    /// Attribute routes below hang off "layanan"; actions without their own route attribute get no
-    /// URL from this prefix alone.
+    /// Attribute routes below hang off "layanan"; an action without its own route attribute would
+    /// take this prefix alone, so each carries one.
     /// </summary>
     [Route("layanan")]
     public class LayananController : Controller
@@ -63,20 +63,22 @@ namespace MyApp.Namespace
         }
 
         /// <summary>
-        /// Index, Details, Create, Edit and Delete carry no route attribute, so under the
-        /// controller-level route they are reachable only through conventional routing if
-        /// configured.
+        /// Index, Details, Create, Edit and Delete carry the routes that conventional routing would
+        /// give them, so none of them takes the bare prefix.
         /// </summary>
+        [HttpGet("index")]
         public ActionResult Index()
         {
             return View();
         }
 
+        [HttpGet("details/{id}")]
         public ActionResult Details(int id)
         {
             return View();
         }
 
+        [HttpGet("create")]
         public ActionResult Create()
         {
             return View();
@@ -86,7 +88,7 @@ namespace MyApp.Namespace
         /// The POST actions redirect to Index without reading the form; the catch branch is never
         /// reached by the shown code.
         /// </summary>
-        [HttpPost]
+        [HttpPost("create")]
         [ValidateAntiForgeryToken]
         public ActionResult Create(IFormCollection collection)
         {
@@ -100,12 +102,13 @@ namespace MyApp.Namespace
             }
         }
 
+        [HttpGet("edit/{id}")]
         public ActionResult Edit(int id)
         {
             return View();
         }
 
-        [HttpPost]
+        [HttpPost("edit/{id}")]
         [ValidateAntiForgeryToken]
         public ActionResult Edit(int id, IFormCollection collection)
         {
@@ -119,12 +122,13 @@ namespace MyApp.Namespace
             }
         }
 
+        [HttpGet("delete/{id}")]
         public ActionResult Delete(int id)
         {
             return View();
         }
 
-        [HttpPost]
+        [HttpPost("delete/{id}")]
         [ValidateAntiForgeryToken]
         public ActionResult Delete(int id, IFormCollection collection)
         {

@@ -64,19 +64,22 @@ namespace MyApp.Namespace
         }
         
         /// <summary>
-        /// These scaffolded actions have no route attribute and render or redirect without touching
-        /// any data.
+        /// These scaffolded actions carry the routes that conventional routing would give them, and
+        /// render or redirect without touching any data.
         /// </summary>
+        [HttpGet("index")]
         public ActionResult Index()
         {
             return View();
         }
 
+        [HttpGet("details/{id}")]
         public ActionResult Details(int id)
         {
             return View();
         }
 
+        [HttpGet("create")]
         public ActionResult Create()
         {
             return View();
@@ -85,7 +88,7 @@ namespace MyApp.Namespace
         /// <summary>
         /// Posting redirects to Index regardless of the submitted collection.
         /// </summary>
-        [HttpPost]
+        [HttpPost("create")]
         [ValidateAntiForgeryToken]
         public ActionResult Create(IFormCollection collection)
         {
@@ -99,12 +102,13 @@ namespace MyApp.Namespace
             }
         }
 
+        [HttpGet("edit/{id}")]
         public ActionResult Edit(int id)
         {
             return View();
         }
 
-        [HttpPost]
+        [HttpPost("edit/{id}")]
         [ValidateAntiForgeryToken]
         public ActionResult Edit(int id, IFormCollection collection)
         {
@@ -118,6 +122,7 @@ namespace MyApp.Namespace
             }
         }
 
+        [HttpGet("delete/{id}")]
         public ActionResult Delete(int id)
         {
             return View();
@@ -127,7 +132,7 @@ namespace MyApp.Namespace
         /// The antiforgery attribute means a post without a valid token is rejected before reaching
         /// this method.
         /// </summary>
-        [HttpPost]
+        [HttpPost("delete/{id}")]
         [ValidateAntiForgeryToken]
         public ActionResult Delete(int id, IFormCollection collection)
         {

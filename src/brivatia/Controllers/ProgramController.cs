@@ -65,19 +65,22 @@ namespace brivatia.Controllers
                 return View();
             }
             /// <summary>
-            /// The scaffolded actions from here down have no route attribute and do not read or
-            /// store anything.
+            /// The scaffolded actions from here down carry the routes that conventional routing
+            /// would give them, and do not read or store anything.
             /// </summary>
+            [HttpGet("index")]
             public ActionResult Index()
             {
                 return View();
             }
 
+            [HttpGet("details/{id}")]
             public ActionResult Details(int id)
             {
                 return View();
             }
 
+            [HttpGet("create")]
             public ActionResult Create()
             {
                 return View();
@@ -87,7 +90,7 @@ namespace brivatia.Controllers
             /// Create ignores the posted collection and always redirects to Index; the catch cannot
             /// be reached by the shown body.
             /// </summary>
-            [HttpPost]
+            [HttpPost("create")]
             [ValidateAntiForgeryToken]
             public ActionResult Create(IFormCollection collection)
             {
@@ -101,6 +104,7 @@ namespace brivatia.Controllers
                 }
             }
 
+            [HttpGet("edit/{id}")]
             public ActionResult Edit(int id)
             {
                 return View();
@@ -110,7 +114,7 @@ namespace brivatia.Controllers
             /// Edit posts are checked for an antiforgery token, then redirect to Index without
             /// using id or the form.
             /// </summary>
-            [HttpPost]
+            [HttpPost("edit/{id}")]
             [ValidateAntiForgeryToken]
             public ActionResult Edit(int id, IFormCollection collection)
             {
@@ -124,6 +128,7 @@ namespace brivatia.Controllers
                 }
             }
 
+            [HttpGet("delete/{id}")]
             public ActionResult Delete(int id)
             {
                 return View();
@@ -132,7 +137,7 @@ namespace brivatia.Controllers
             /// <summary>
             /// Delete likewise redirects to Index without removing anything for the given id.
             /// </summary>
-            [HttpPost]
+            [HttpPost("delete/{id}")]
             [ValidateAntiForgeryToken]
             public ActionResult Delete(int id, IFormCollection collection)
             {
