@@ -1,3 +1,4 @@
+using Jint;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc.Testing;
 
@@ -73,6 +74,31 @@ public class PageTests : IClassFixture<WebApplicationFactory<Program>>
         var block = html.IndexOf("function toggleAccordion", StringComparison.Ordinal);
         Assert.True(block > html.IndexOf("window.assetBaseUrl", StringComparison.Ordinal));
         Assert.Equal(block, html.LastIndexOf("function toggleAccordion", StringComparison.Ordinal));
+    }
+
+    [Fact]
+    public async Task Organisasi_viewer_keeps_a_pinch_zoom_when_its_fingers_lift_and_a_double_tap_still_resets_it()
+    {
+        var html = await GetPageAsync("/profil/organisasi");
+        var start = html.IndexOf("let currentScale", StringComparison.Ordinal);
+        var engine = new Engine().Execute("""
+            const handlers = {};
+            const element = id => ({ style: {}, classList: { add() {}, remove() {} },
+                addEventListener: (type, handler) => (handlers[id + ':' + type] = handlers[id + ':' + type] || []).push(handler) });
+            const elements = { body: element('body') };
+            var document = { body: elements.body, getElementById: id => elements[id] = elements[id] || element(id),
+                addEventListener: (type, handler) => elements.body.addEventListener(type, handler) };
+            let now = 1000;
+            Date = function () { return { getTime: () => now }; };
+            const touch = (type, xs, ms) => { now += ms; handlers['modalImage:' + type].forEach(handler =>
+                handler({ preventDefault() {}, touches: xs.map(x => ({ clientX: x, clientY: 0 })) })); };
+            """).Execute(html[start..html.IndexOf("</script>", start, StringComparison.Ordinal)]);
+
+        engine.Execute("touch('touchstart', [100, 200], 0); touch('touchmove', [50, 250], 10); touch('touchend', [250], 10); touch('touchend', [], 20);");
+        Assert.Equal(2, engine.Evaluate("currentScale").AsNumber());
+
+        engine.Execute("touch('touchstart', [100], 600); touch('touchend', [], 50); touch('touchstart', [100], 100); touch('touchend', [], 50);");
+        Assert.Equal(1, engine.Evaluate("currentScale").AsNumber());
     }
 
     [Fact]

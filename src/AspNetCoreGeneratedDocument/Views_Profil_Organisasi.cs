@@ -143,13 +143,13 @@ using brivatia.Models
                 // opening.
                 WriteLiteral("\r\n<script>\r\nlet currentScale = 1;\r\nlet currentTranslateX = 0;\r\nlet currentTranslateY = 0;\r\nlet isDragging = false;\r\nlet startX = 0;\r\nlet startY = 0;\r\nlet initialDistance = 0;\r\nlet initialScale = 1;\r\n\r\nfunction openImageModal() {\r\n    const modal = document.getElementById('imageModal');\r\n    const modalImage = document.getElementById('modalImage');\r\n    const orgChart = document.getElementById('orgChart');\r\n    \r\n    modalImage.src = orgChart.src;\r\n    modalImage.alt = orgChart.alt;\r\n    modal.classList.remove('hidden');\r\n    document.body.style.overflow = 'hidden';\r\n    \r\n    // Reset transformasi\r\n    currentScale = 1;\r\n    currentTranslateX = 0;\r\n    currentTranslateY = 0;\r\n    updateImageTransform();\r\n}\r\n\r\nfunction closeImageModal() {\r\n    const modal = document.getElementById('imageModal');\r\n    modal.classList.add('hidden');\r\n    document.body.style.overflow = 'auto';\r\n    \r\n    // Reset transformasi\r\n    currentScale = 1;\r\n    currentTranslateX = 0;\r\n    currentTranslateY = 0;\r\n    updateImageTransform(");
                 // The script carries on here from the literal above, which stops partway through
-                // "updateImageTransform(", so the two must stay adjacent. Scale is applied before
-                // translate, so the offsets are multiplied by the scale: at scale 2, a 50px drag
-                // moves the image 100px. Wheel steps of 0.1 and pinch zoom are both clamped to the
-                // range 0.5–5. Pinch scale is the distance ratio times the scale at touch start;
-                // for example, fingers moving from 100px to 150px apart at scale 2 give 3. Both
-                // touchend handlers run on every lift. A second tap within 500ms toggles the scale
-                // between 1 and 2, and returning to 1 also recentres the image. The element
+                // "updateImageTransform(", so the two must stay adjacent. Translate is applied
+                // before scale, so at any scale a 50px drag moves the image 50px. Wheel steps of
+                // 0.1 and pinch zoom are both clamped to the range 0.5–5. Pinch scale is the
+                // distance ratio times the scale at touch start; for example, fingers moving from
+                // 100px to 150px apart at scale 2 give 3. Both touchend handlers run on every lift;
+                // the lifts that end a pinch are no taps. A second tap within 500ms toggles the
+                // scale between 1 and 2, and returning to 1 also recentres the image. The element
                 // lookups run once, when the script loads, so #imageModal and #modalImage must
                 // already exist or addEventListener on null throws.
                 WriteLiteral(@");
@@ -157,7 +157,7 @@ using brivatia.Models
 
 function updateImageTransform() {
     const modalImage = document.getElementById('modalImage');
-    modalImage.style.transform = `scale(${currentScale}) translate(${currentTranslateX}px, ${currentTranslateY}px)`;
+    modalImage.style.transform = `translate(${currentTranslateX}px, ${currentTranslateY}px) scale(${currentScale})`;
 }
 
 function getDistance(touches) {
@@ -251,6 +251,12 @@ document.getElementById('modalImage').addEventListener('touchend', function(e) {
 // Double tap untuk reset zoom pada mobile
 let lastTouchTime = 0;
 document.getElementById('modalImage').addEventListener('touchend', function(e) {
+    if (initialDistance > 0) {
+        // Lifting the fingers of a pinch is no tap; the last lift ends the pinch
+        if (e.touches.length === 0) initialDistance = 0;
+        lastTouchTime = 0;
+        return;
+    }
     const currentTime = new Date().getTime();
     const tapLength = currentTime - lastTouchTime;
     
