@@ -486,7 +486,9 @@ namespace AspNetCoreGeneratedDocument
             if (!isDeleting && charIndex === currentText.length) {
                 setTimeout(() => {
                     isDeleting = true;
+                    typeWriter();
                 }, 2500);
+                return;
             } else if (isDeleting && charIndex === 0) {
                 isDeleting = false;
                 textIndex = (textIndex + 1) % texts.length;

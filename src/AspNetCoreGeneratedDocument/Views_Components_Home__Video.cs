@@ -66,9 +66,10 @@ namespace AspNetCoreGeneratedDocument
             // The script below looks up the ids mainVideoEmbed, mainVideoTitle,
             // mainVideoDescription, videoOverlay, thumbnails-container, prev-video and next-video.
             // It calls methods on most of them without a null check, so renaming one here without
-            // changing the script stops the script at that point. The script also replaces
-            // data-aos on every element marked data-aos-disable="mobile". The value is 'none' when
-            // the viewport is under 768 px wide and 'fade-down' otherwise.
+            // changing the script stops the script at that point. The script also sets data-aos to
+            // 'none' on every element marked data-aos-disable="mobile" when the viewport is under
+            // 768 px wide; otherwise only such an element without a data-aos of its own gets
+            // 'fade-down'.
             WriteLiteral(@"<div class=""relative py-16 bg-white video-theater-container overflow-hidden"">
     <!-- Ambient background with subtle pattern -->
     <div class=""absolute inset-0"">
@@ -508,6 +509,7 @@ namespace AspNetCoreGeneratedDocument
             
             // Show overlay
             videoOverlay.style.display = 'flex';
+            videoOverlay.style.opacity = 1;
             
             // Ensure the active thumbnail is visible by scrolling it into view
             ensureThumbnailVisible(index);
@@ -549,7 +551,7 @@ namespace AspNetCoreGeneratedDocument
         });
         
         // Add keyboard navigation
-        document.addEventListener('keydown', function(e) {
+        document.querySelector('.video-theater-container').addEventListener('keydown', function(e) {
             if (e.key === 'ArrowUp' || e.key === 'ArrowLeft') {
                 navigateVideos(-1);
             } else if (e.key === 'ArrowDown' || e.key === 'ArrowRight') {
@@ -597,8 +599,8 @@ namespace AspNetCoreGeneratedDocument
             element.setAttribute('data-aos', 'none');
         });
         } else {
-        // Enable AOS on desktop
-        const elements = document.querySelectorAll('[data-aos-disable=""mobile""]');
+        // Enable AOS on desktop where the markup sets no animation of its own
+        const elements = document.querySelectorAll('[data-aos-disable=""mobile""]:not([data-aos])');
         elements.forEach(element => {
             element.setAttribute('data-aos', 'fade-down'); 
         });

@@ -406,7 +406,7 @@ WriteAttributeValue("", 8275, Url.Content("~/assets/images/home/hero-section-3.j
             // Desktop animations
             else {
                 gsap.to(items, {
-                    width: item.clicked ? ""calc(25% - 1rem)"" : ""calc(25% - 1rem)"",
+                    width: item.clicked ? ""calc(33.333% - 1rem)"" : ""calc(25% - 1rem)"",
                     duration: 1.6,
                     ease: ""elastic(1, .6)"",
                 });
@@ -528,7 +528,9 @@ WriteAttributeValue("", 8275, Url.Content("~/assets/images/home/hero-section-3.j
             if (!isDeleting && charIndex === currentText.length) {
                 setTimeout(() => {
                     isDeleting = true;
+                    typeWriter();
                 }, 2000);
+                return;
             } else if (isDeleting && charIndex === 0) {
                 isDeleting = false;
                 textIndex = (textIndex + 1) % texts.length;

@@ -180,7 +180,7 @@ WriteAttributeValue("", 3419, Url.Content("~/assets/images/home/bg-1.jpg"), 3419
             // Desktop animations
             else {
                 gsap.to(items, {
-                    width: item.clicked ? ""calc(25% - 1rem)"" : ""calc(25% - 1rem)"",
+                    width: item.clicked ? ""calc(33.333% - 1rem)"" : ""calc(25% - 1rem)"",
                     duration: 1.6,
                     ease: ""elastic(1, .6)"",
                 });
@@ -306,7 +306,9 @@ WriteAttributeValue("", 3419, Url.Content("~/assets/images/home/bg-1.jpg"), 3419
             if (!isDeleting && charIndex === currentText.length) {
                 setTimeout(() => {
                     isDeleting = true;
+                    typeWriter();
                 }, 2000);
+                return;
             } else if (isDeleting && charIndex === 0) {
        ");
                 WriteLiteral(@"         isDeleting = false;
