@@ -560,7 +560,7 @@ dynamic
       }
 
       // Keyboard navigation
-      document.addEventListener('keydown', (e) => {
+      websitesShowcase.addEventListener('keydown', (e) => {
         if (e.key === 'ArrowLeft') {
           pr");
                 WriteLiteral(@"evBtn.click();
