@@ -86,7 +86,7 @@ namespace MyApp.Namespace
 
         /// <summary>
         /// The POST actions redirect to Index without reading the form; the catch branch is never
-        /// reached by the shown code.
+        /// reached.
         /// </summary>
         [HttpPost("create")]
         [ValidateAntiForgeryToken]

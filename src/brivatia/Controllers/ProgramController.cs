@@ -88,7 +88,7 @@ namespace brivatia.Controllers
 
             /// <summary>
             /// Create ignores the posted collection and always redirects to Index; the catch cannot
-            /// be reached by the shown body.
+            /// be reached.
             /// </summary>
             [HttpPost("create")]
             [ValidateAntiForgeryToken]
